@@ -18,7 +18,7 @@ char *CharLowerA(char *lpsz)
     }
     for (char *p = lpsz; *p; p++)
     {
-        *p = (char)tolower((unsigned char)*p);
+        *p = tolower((unsigned char)*p);
     }
     return lpsz;
 }
@@ -27,11 +27,11 @@ uint16_t *CharLowerW(uint16_t *lpsz)
 {
     if (IS_SINGLE_CHAR(lpsz))
     {
-        return (uint16_t *)(uintptr_t)towlower((uint16_t)(uintptr_t)lpsz);
+        return (uint16_t *)(uintptr_t)towlower((uintptr_t)lpsz);
     }
     for (uint16_t *p = lpsz; *p; p++)
     {
-        *p = (uint16_t)towlower(*p);
+        *p = towlower(*p);
     }
     return lpsz;
 }
